@@ -41,9 +41,9 @@ namespace RealsysCanComponent
 			if (connect)
 			{
 				// Mono's SerialPort can't set up a pseudo-terminal, so stty sets the line up and a
-				// FileStream uses it. With "min 0 time 1" a read returns after 0.1 s without data,
-				// so the reader sees the port closed instead of blocking on it for good.
-				ProcessStartInfo info = new ProcessStartInfo("stty", "-F " + SerialPortName + " " + SerialBaudRate + " raw -echo min 0 time 1");
+				// FileStream uses it. With "min 0 time 0" a read returns at once, so no read is left
+				// waiting on the port after it is closed, to take what comes when it is opened again.
+				ProcessStartInfo info = new ProcessStartInfo("stty", "-F " + SerialPortName + " " + SerialBaudRate + " raw -echo min 0 time 0");
 				info.UseShellExecute = false;
 				info.RedirectStandardError = true;
 				Process stty = Process.Start(info);
@@ -108,6 +108,8 @@ namespace RealsysCanComponent
 				while (stream == port)
 				{
 					int count = stream.Read(buffer, 0, buffer.Length);
+					if (count == 0)
+						Thread.Sleep(10);
 					for (int i = 0; i < count; i++)
 					{
 						if (buffer[i] != '\n')

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -126,6 +127,123 @@ namespace SampleCanCommunicator.Tests
 			Assert.True(Find<Button>("buttonSerialPort").Enabled);
 			Assert.False(Find<GroupBox>("groupBoxCanSetting").Enabled);
 			Assert.False(Find<GroupBox>("groupBoxCanCommunication").Enabled);
+		}
+
+		[Fact]
+		public void OpenEnablesTheGroupsAndCloseDisablesThem()
+		{
+			Open();
+			Assert.True(Find<GroupBox>("groupBoxCanSetting").Enabled);
+			Assert.True(Find<GroupBox>("groupBoxCanCommunication").Enabled);
+
+			Click("buttonSerialPort");
+			Assert.Equal("Open", Find<Button>("buttonSerialPort").Text);
+			Assert.False(Find<GroupBox>("groupBoxCanSetting").Enabled);
+			Assert.False(Find<GroupBox>("groupBoxCanCommunication").Enabled);
+		}
+
+		[Fact]
+		public void WrittenSettingIsReadBackInTheStatusStrip()
+		{
+			Open();
+			WriteSetting(1, 2);
+			ReadSetting();
+			Assert.Equal("CAN2.0A", Status("statusCANmode").Text);
+			Assert.Equal("eb250K", Status("statusCanBPS").Text);
+		}
+
+		[Fact]
+		public void ResetRestoresTheDefaults()
+		{
+			Open();
+			WriteSetting(1, 3);
+			Click("buttonCANreset");
+			ReadSetting();
+			Assert.Equal("CAN2.0B", Status("statusCANmode").Text);
+			Assert.Equal("eb1M", Status("statusCanBPS").Text);
+		}
+
+		[Fact]
+		public void FramesSentWhileReadingAreReceivedInOrderUntilStopped()
+		{
+			Open();
+			Click("buttonStartRead");
+			Send("1A", "01 02");
+			Send("7FF", "");
+			WaitFor(() => Received.Items.Count == 2);
+			Assert.Equal("-> ID:001A DATA:01 02", Received.Items[0]);
+			Assert.Equal("-> ID:07FF DATA:", Received.Items[1]);
+			Assert.Equal(1, Received.SelectedIndex);
+
+			Click("buttonStopReceving");
+			Send("1B", "03");
+			ReadSetting();
+			Assert.Equal(2, Received.Items.Count);
+		}
+
+		[Fact]
+		public void IdThatDoesNotFitTheModeIsReportedAsTransmitError()
+		{
+			Open();
+			WriteSetting(1, 0);
+			Click("buttonStartRead");
+			Send("800", "01");
+			WaitFor(() => Errors.Items.Count == 1);
+			Assert.StartsWith("ERR:", (string)Errors.Items[0]);
+			Assert.EndsWith("| TX |", (string)Errors.Items[0]);
+			Assert.Empty(Received.Items);
+		}
+
+		[Fact]
+		public void IdThatDoesNotParseSendsNothing()
+		{
+			Open();
+			Click("buttonStartRead");
+			Send("XYZ", "01");
+			ReadSetting();
+			Assert.Empty(Received.Items);
+			Assert.Empty(Errors.Items);
+		}
+
+		[Fact]
+		public void AboutShowsNameAndVersionAndClosesWithOk()
+		{
+			string shown = null;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open.Name == "AboutBox1")
+					{
+						timer.Stop();
+						shown = open.Controls["labelProductName"].Text + " " + open.Controls["labelVersion"].Text;
+						((Button)open.Controls["okButton"]).PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			ToolStripMenuItem help = (ToolStripMenuItem)Find<MenuStrip>("menuStrip1").Items["helpToolStripMenuItem"];
+			help.DropDownItems["abouToolStripMenuItem"].PerformClick();
+			AssemblyName program = typeof(CanCommunicator).Assembly.GetName();
+			Assert.Equal(program.Name + " Version " + program.Version, shown);
+		}
+
+		[Fact]
+		public void UpdateListBoxKeeps1025RowsAndSelectsTheNewest()
+		{
+			for (int i = 0; i < 1030; i++)
+				form.UpdateListBox(Received, "row " + i);
+			Thread worker = new Thread(delegate() { form.UpdateListBox(Received, "from a worker"); });
+			worker.Start();
+			WaitFor(() => !worker.IsAlive);
+
+			Assert.Equal(1025, Received.Items.Count);
+			Assert.Equal("row 6", Received.Items[0]);
+			Assert.Equal("from a worker", Received.Items[1024]);
+			Assert.Equal(1024, Received.SelectedIndex);
 		}
 	}
 }
