@@ -52,8 +52,7 @@ namespace SampleCanCommunicator
 
 		void userControl1_SendCanMessageButtonEvent(object sender, RealsysCanMessage canMsg)
 		{            
-			// Send requests are ignored while the port is closed, and send exceptions are
-			// discarded.
+			// Send requests are ignored while the port is closed; a send exception is shown.
 			if (canPort.IsConnected)
 			{
 
@@ -63,9 +62,9 @@ namespace SampleCanCommunicator
 					// the event.
 					canPort.SendCanMessage(userControl1.CanMessage);
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
-					
+					MessageBox.Show(ex.ToString());
 				}
 			}
 		}
