@@ -108,8 +108,7 @@ namespace SampleCanCommunicator
 
 			for (int i = 0; i < ports.Length; i++)
 			{
-				string port = ports[i];
-				comboBoxComPorts.Items.Add(port);
+				comboBoxComPorts.Items.Add(ports[i]);
 			}
 
 			// With no serial ports found, nothing is selected, SerialPortName is never set, and
